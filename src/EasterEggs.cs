@@ -4,6 +4,7 @@ namespace BelteLin
 {
     public class EasterEggs{
         public static void MoneyEgg(){   
+            ConsoleColor fg=Console.ForegroundColor;
             int a=0;
             Console.ForegroundColor = ConsoleColor.Blue;
             Console.WriteLine("########################################");
@@ -19,14 +20,15 @@ namespace BelteLin
             }
             Console.ForegroundColor = ConsoleColor.Blue;
             Console.WriteLine("########################################");
-            // Leaves the foreground white afterwards, whatever colour was set before the call.
-            Console.ForegroundColor = ConsoleColor.White;
+            // Sets back the foreground that was set before the call.
+            Console.ForegroundColor = fg;
         }
         /// <summary>
         /// Paints the flag on a white background in red, then prints the cheer ten times in
         /// alternating dark red and red, 100 ms apart, about two seconds in all.
         /// </summary>
         public static void CanadaEgg(){
+            ConsoleColor fg=Console.ForegroundColor, bg=Console.BackgroundColor;
             Console.ForegroundColor = ConsoleColor.Red;
             Console.BackgroundColor = ConsoleColor.White;
             Console.Write( "&&&&&&&                        &&&&&&&\n");
@@ -55,10 +57,9 @@ namespace BelteLin
                 System.Threading.Thread.Sleep(100);
                 a++;
             }
-            // White on black is set here, not the console's earlier colours, so whatever scheme
-            // was active before the call is lost.
-            Console.ForegroundColor = ConsoleColor.White;
-            Console.BackgroundColor = ConsoleColor.Black;
+            // Sets back the colours that were set before the call.
+            Console.ForegroundColor = fg;
+            Console.BackgroundColor = bg;
         }
     }
 }
