@@ -1,0 +1,4 @@
+using BelteLin;
+
+EasterEggs.MoneyEgg();
+EasterEggs.CanadaEgg();
